@@ -1,7 +1,8 @@
 using System;
 
 GSELogBase.LogInit();
-GSELogBase.SetLogLevel(int.Parse(args[0]));
+if (args.Length > 0 && int.TryParse(args[0], out int lvl))
+	GSELogBase.SetLogLevel(lvl);
 GSELogBase.LogDbg("debug message");
 GSELogBase.LogInfo("info message");
 GSELogBase.LogWarn("warning message");
